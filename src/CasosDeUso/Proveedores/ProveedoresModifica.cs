@@ -1,6 +1,5 @@
 using Microsoft.Extensions.DependencyInjection;
 using Dalrazo.Api.Integraciones.Abstracciones.CasosDeUso.Proveedores;
-using Dalrazo.Jsons.Modelos;
 
 namespace Dalrazo.Api.Integraciones.CasosDeUso.Proveedores
 {

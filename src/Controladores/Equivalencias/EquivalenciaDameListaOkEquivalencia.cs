@@ -1,7 +1,5 @@
 using System.Runtime.Serialization;
 using Dalrazo.Api.Integraciones.Abstracciones.CasosDeUso.Equivalencias;
-using Dalrazo.Core.Api.Atributos;
-using Dalrazo.Core.Mvc.Controllers;
 
 namespace Dalrazo.Api.Integraciones.Controladores.Equivalencias
 {

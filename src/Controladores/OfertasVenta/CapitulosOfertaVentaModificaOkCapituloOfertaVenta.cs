@@ -1,8 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
 using Dalrazo.Api.Integraciones.Abstracciones.CasosDeUso.OfertasVenta;
-using Dalrazo.Core.Api;
-using Dalrazo.Core.Mvc;
 
 namespace Dalrazo.Api.Integraciones.Controladores.OfertasVenta;
 

@@ -1,12 +1,9 @@
 using System;
 using System.Net.Http.Json;
 using Microsoft.AspNetCore.Mvc;
-using Dalrazo.Core.Api.Clientes;
-using Dalrazo.Core.Api.Json;
-using Dalrazo.Core.Api.Roslyn;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using Dalrazo.Api.Integraciones.Abstracciones.CasosDeUso.OrdenesFabricacion.IOfsDameLista;
+using static Dalrazo.Api.Integraciones.Abstracciones.CasosDeUso.OrdenesFabricacion.IOfsDameLista;
 using OrdenFabricacion = Dalrazo.Api.Integraciones.Abstracciones.CasosDeUso.OrdenesFabricacion.IOfsDameLista.OrdenFabricacion;
 
 namespace Dalrazo.Api.Integraciones.Controladores.OrdenesFabricacion {

@@ -1,12 +1,9 @@
 using System;
 using System.Net.Http.Json;
 using Microsoft.AspNetCore.Mvc;
-using Dalrazo.Core.Api.Clientes;
-using Dalrazo.Core.Api.Json;
-using Dalrazo.Core.Api.Roslyn;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using Dalrazo.Api.Integraciones.Abstracciones.CasosDeUso.OrdenesFabricacion.IOfsFasesDameFicha;
+using static Dalrazo.Api.Integraciones.Abstracciones.CasosDeUso.OrdenesFabricacion.IOfsFasesDameFicha;
 using Fase = Dalrazo.Api.Integraciones.Abstracciones.CasosDeUso.OrdenesFabricacion.IOfsFasesDameFicha.Fase;
 
 namespace Dalrazo.Api.Integraciones.Controladores.OrdenesFabricacion {

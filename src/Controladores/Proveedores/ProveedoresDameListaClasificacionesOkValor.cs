@@ -3,7 +3,6 @@ using Macross.Json.Extensions;
 using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Dalrazo.Api.Integraciones.Abstracciones.CasosDeUso.Proveedores;
-using Dalrazo.Core.Filtros;
 
 namespace Dalrazo.Api.Integraciones.Controladores.Proveedores;
 

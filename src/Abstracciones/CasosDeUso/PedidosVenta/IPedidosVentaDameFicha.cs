@@ -1,0 +1,82 @@
+namespace Dalrazo.Api.Integraciones.Abstracciones.CasosDeUso.PedidosVenta;
+
+/// <summary>
+/// Caso de uso PedidosVentaDameFicha.
+/// </summary>
+public interface IPedidosVentaDameFicha
+{
+    /// <summary>
+    /// Modelo PedidoVenta del caso de uso.
+    /// </summary>
+    public class PedidoVenta
+    {
+        public string Ggpedtip_cod { get; init; }
+        public int N_pedido { get; init; }
+        public string Empgrupo_opc { get; init; }
+        public string Tip_vcap_opc { get; init; }
+        public int Ggclipr_cod { get; init; }
+        public int? Central_cod { get; init; }
+        public DateTime F_ped { get; init; }
+        public string Atte { get; init; }
+        public string Su_ref_ped { get; init; }
+        public string Rsocial_opc { get; init; }
+        public string Rsocdir_fac { get; init; }
+        public string Rsocial_condi { get; init; }
+        public string Rsocdir_env { get; init; }
+        public string Rsoccondi_cod { get; init; }
+        public string Rsocdomic_cod { get; init; }
+        public string Rsocvacnom_cod { get; init; }
+        public string Cif_fob { get; init; }
+        public string Impr_sn { get; init; }
+        public string Portpag_sn { get; init; }
+        public string Gatariftip_cod { get; init; }
+        public decimal I_linext { get; init; }
+        public decimal I_pedext { get; init; }
+        public string Monedas_cod { get; init; }
+        public string Parifija_sn { get; init; }
+        public decimal I_paridad { get; init; }
+        public string Ggestado_cod { get; init; }
+        public string Ggmenvio_cod { get; init; }
+        public int? Gvfacnivel_cod { get; init; }
+        public string Ggestcampa_cod { get; init; }
+        public string Hist_sn { get; init; }
+        public DateTime? F_facautini { get; init; }
+        public DateTime? F_facautfin { get; init; }
+        public int? C_mesesper { get; init; }
+        public DateTime? Ggaval_f_vencim { get; init; }
+        public string Ggaval_cod { get; init; }
+        public string Ggvehiculo_cod { get; init; }
+        public int? N_exped { get; init; }
+        public DateTime? F_creacion { get; init; }
+        public DateTime? F_modificacion { get; init; }
+        public int? Gvagente_cod { get; init; }
+        public DateTime? F_valor { get; init; }
+        public int Ggclipr_fac { get; init; }
+        public int? Ggbloqsit_n_sec { get; init; }
+        public string Rsocial_direnv { get; init; }
+        public string Ggpedtip_rev { get; init; }
+        public int N_pedido_rev { get; init; }
+        public int N_revision { get; init; }
+        public string Ggclipr_bloqueo { get; init; }
+        public string Ggfacagrup_cod { get; init; }
+        public DateTime? F_impr { get; init; }
+        public string Rsocial_trans { get; init; }
+        public string Rsocdir_trans { get; init; }
+        public string Ggmodtr_cod { get; init; }
+        public string Cfivalibro_cod { get; init; }
+        public string Cfivaclase_cod { get; init; }
+        public string Gaalmnom_trasp { get; init; }
+        public string Enviado_sn { get; init; }
+        public string Origen_portpag { get; init; }
+        public string Movi_esrp { get; init; }
+        public string Ggestcampa_mkt { get; init; }
+        public long? Id_envio { get; init; }
+        public string Ggpedficint_origen { get; init; }
+        public string Albval_sn { get; init; }
+        public string Cfivazon_def { get; init; }
+        public DateTime? F_planif { get; init; }
+        public DateTime? F_recog { get; init; }
+        public DateTime? F_planif_secun { get; init; }
+        public DateTime? F_recog_secun { get; init; }
+    }
+}
