@@ -1,12 +1,18 @@
 using System.Reflection;
+using Microsoft.AspNetCore.Authentication;
 using Dapper;
+using Dalrazo.Autenticacion;
 using Dalrazo.Bd.Servicios;
 using Dalrazo.CasosDeUso.Atributos;
 using Microsoft.Data.Sqlite;
 
 var l_constructor = WebApplication.CreateBuilder(args);
 
-l_constructor.Services.AddControllers();
+// Los parámetros de texto sin [Required], como "filtros" y "orden", pueden faltar en la petición.
+l_constructor.Services.AddControllers(p_opciones => p_opciones.SuppressImplicitRequiredAttributeForNonNullableReferenceTypes = true);
+l_constructor.Services.AddAuthentication(AutenticacionPorToken.Esquema)
+    .AddScheme<AuthenticationSchemeOptions, AutenticacionPorToken>(AutenticacionPorToken.Esquema, null);
+l_constructor.Services.AddAuthorization();
 
 // Cada clase marcada con [CasoDeUso] se registra bajo su interfaz y con su ciclo de vida.
 foreach (var l_tipo in typeof(Program).Assembly.GetTypes())
@@ -30,6 +36,8 @@ using (var l_esquema = new StreamReader(typeof(Program).Assembly.GetManifestReso
     l_conexion.Execute(l_esquema.ReadToEnd());
 }
 
+l_aplicacion.UseAuthentication();
+l_aplicacion.UseAuthorization();
 l_aplicacion.MapControllers();
 
 l_aplicacion.Run();
