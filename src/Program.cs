@@ -1,10 +1,13 @@
 using System.Reflection;
 using Microsoft.AspNetCore.Authentication;
 using Dapper;
+using Dalrazo.Api.Atributos;
 using Dalrazo.Autenticacion;
 using Dalrazo.Bd.Servicios;
 using Dalrazo.CasosDeUso.Atributos;
+using Microsoft.AspNetCore.Mvc.Controllers;
 using Microsoft.Data.Sqlite;
+using Microsoft.OpenApi;
 
 var l_constructor = WebApplication.CreateBuilder(args);
 
@@ -13,6 +16,24 @@ l_constructor.Services.AddControllers(p_opciones => p_opciones.SuppressImplicitR
 l_constructor.Services.AddAuthentication(AutenticacionPorToken.Esquema)
     .AddScheme<AuthenticationSchemeOptions, AutenticacionPorToken>(AutenticacionPorToken.Esquema, null);
 l_constructor.Services.AddAuthorization();
+
+// La descripción de la API escribe cada [ExtensionOpenApi] de un controlador en la etiqueta de este.
+l_constructor.Services.AddOpenApi(p_opciones => p_opciones.AddDocumentTransformer((p_documento, p_contexto, _) =>
+{
+    var l_controladores = p_contexto.DescriptionGroups.SelectMany(p_grupo => p_grupo.Items)
+        .Select(p_descripcion => p_descripcion.ActionDescriptor).OfType<ControllerActionDescriptor>()
+        .DistinctBy(p_accion => p_accion.ControllerTypeInfo);
+    foreach (var l_accion in l_controladores)
+    {
+        var l_etiqueta = p_documento.Tags?.FirstOrDefault(p_etiqueta => p_etiqueta.Name == l_accion.ControllerName);
+        foreach (var l_extension in l_etiqueta is null ? [] : l_accion.ControllerTypeInfo.GetCustomAttributes<ExtensionOpenApiAttribute>())
+        {
+            l_etiqueta.Extensions ??= new Dictionary<string, IOpenApiExtension>();
+            l_etiqueta.Extensions[l_extension.Nombre] = new JsonNodeExtension(System.Text.Json.Nodes.JsonValue.Create(l_extension.Valor));
+        }
+    }
+    return Task.CompletedTask;
+}));
 
 // Cada clase marcada con [CasoDeUso] se registra bajo su interfaz y con su ciclo de vida.
 foreach (var l_tipo in typeof(Program).Assembly.GetTypes())
@@ -39,6 +60,7 @@ using (var l_esquema = new StreamReader(typeof(Program).Assembly.GetManifestReso
 l_aplicacion.UseAuthentication();
 l_aplicacion.UseAuthorization();
 l_aplicacion.MapControllers();
+l_aplicacion.MapOpenApi();
 
 l_aplicacion.Run();
 
