@@ -31,7 +31,7 @@ public static class Consultas
             : p_ordenPorDefecto;
         var l_elementos = p_elementos ?? 100;
         l_parametros.Add("elementos", l_elementos);
-        l_parametros.Add("desplazamiento", ((p_pagina ?? 1) - 1) * l_elementos);
+        l_parametros.Add("desplazamiento", ((p_pagina ?? 1) - 1L) * l_elementos);
         return p_unidadDeTrabajo.Conexion.Query<T>(
             $"select * from {p_tabla}{Donde(l_condiciones)} order by {l_orden} limit @elementos offset @desplazamiento",
             l_parametros);

@@ -72,6 +72,7 @@ public class ConsultasPruebas : IClassFixture<AplicacionConDatos>
         Assert.Equal("FR", await Valores("/paises?filtros=cod>=FR;nombre<Portugal", "cod"));
         Assert.Equal("20,10", await Valores("/ofs/G/E/OF/1/fases?orden=-N_FASE", "n_fase"));
         Assert.Equal("PT", await Valores("/paises?elementos=2&pagina=2", "cod"));
+        Assert.Equal("", await Valores("/paises?elementos=100&pagina=21474838", "cod"));
         Assert.Equal("2", await Valores("/ofs/G/E?filtros=c_afabric<5", "n_orden"));
     }
 
