@@ -24,7 +24,7 @@ public static class PedidosVentaConfirmaExtensiones
          PedidosVentaConfirmaPedido.PedidosVentaConfirmaPedidoAlbaran.AModeloDeCasoDeUso(p_peticion.Albaran),
          p_peticion.F_albaran,
          p_peticion.Su_ref_alb,
-         [.. p_peticion.Lineas.Select(p_peticionSub => PedidosVentaConfirmaPedido.PedidosVentaConfirmaPedidoLinea.AModeloDeCasoDeUso(p_peticionSub))]
+         [.. p_peticion.Lineas.Select(p_linea => PedidosVentaConfirmaPedido.PedidosVentaConfirmaPedidoLinea.AModeloDeCasoDeUso(p_linea))]
       );
    }
 }
